@@ -1,0 +1,45 @@
+using QBFC13Lib;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+namespace DalteRio
+{
+    partial class Program
+    {
+        #region settings
+        public static bool ShowTextDebugOutput = true;
+        public static bool ShowExecutionTimeInfo = true;
+        #endregion
+
+        #region variables
+        public static string Delimiter = ",";
+        public static string[] Lines;
+        #endregion
+
+        #region asyncMethods
+        /// <summary>
+        /// The task is already started when it is returned, so callers only await it.
+        /// </summary>
+        public static Task CreateAndStartGetRowTask<T>(int index, int lineIndex, dynamic retList, dynamic runTimeProperties)
+        {
+            var getrowTask = new Task(() =>
+            {
+                T customer = retList.GetAt(index);
+                var line = new List<string>();
+                for (int i = 0; i < runTimeProperties.Length; i++)
+                {
+                    // Each value is wrapped in double quotes so a Delimiter inside a field does
+                    // not split the column.
+                    line.Add('"' + GetValueForCSV(customer, runTimeProperties[i]) + '"');
+                }
+                // Each task writes only its own lineIndex slot, so rows keep their original order
+                // however the tasks finish. Lines must be allocated with enough slots before any
+                // task starts.
+                Lines[lineIndex] = string.Join(Delimiter, line);
+            });
+            getrowTask.Start();
+            return getrowTask;
+        }
+        #endregion
+    }
+}
