@@ -87,7 +87,7 @@ namespace DalteRio
             {
                 GetSpecificEntityList<IBillPaymentCreditCardRetList, IBillPaymentCreditCardRet>(name, filename, specificEntityHeaders);
             }
-            else if (name.Equals("IBillQueyy"))
+            else if (name.Equals("IBillQuery"))
             {
                 GetSpecificEntityList<IBillRetList, IBillRet>(name, filename, specificEntityHeaders);
             }
@@ -383,7 +383,7 @@ namespace DalteRio
                                     "\n" + "IBarCodeQuery" +
                                     "\n" + "IBillingRateQuery" +
                                     "\n" + "IBillPaymentCreditCardQuery" +
-                                    "\n" + "IBillQueyy" +
+                                    "\n" + "IBillQuery" +
                                     "\n" + "IBillToPayQuery" +
                                     "\n" + "IBuildAssemblyQuery" +
                                     "\n" + "IChargeQuery" +

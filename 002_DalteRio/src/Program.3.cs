@@ -1,6 +1,4 @@
 using DalteRio;
-using DalteRio.DataProcessingService;
-using DalteRio.DataService;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -4,12 +4,6 @@ using System.Linq;
 using QBFC13Lib;
 using System.Linq.Expressions;
 using System.Reflection;
-using DalteRio.Entities;
-using DalteRio.Managers;
-using DalteRio.Helpers;
-using DalteRio.Builders;
-using static DalteRio.Helpers.WriteHelper;
-using static DalteRio.Helpers.QBResponseBuilder;
 namespace DalteRio
 {
     internal partial class Program

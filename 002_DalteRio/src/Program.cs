@@ -11,7 +11,6 @@ namespace DalteRio
 {
     partial class Program
     {
-        public static string[] Lines;
         public static string DataFolderLocation;
         public static Dictionary<string, object> DelecateDict;
 
@@ -49,8 +48,8 @@ namespace DalteRio
                 {
                     // The response is written to disk only so DataSet.ReadXml can infer a schema
                     // from a file; it is deleted right after loading.
-                    SaveResult(result, DataFolderLocation + "\\" + Path.GetFileName(xmlPath).Split('.')[0] + "Result.xml");
-                    string name = DataFolderLocation + "\\" + Path.GetFileName(xmlPath).Split('.')[0] + "Result.xml";
+                    SaveResult(result, Path.Combine(DataFolderLocation, Path.GetFileName(xmlPath).Split('.')[0] + "Result.xml"));
+                    string name = Path.Combine(DataFolderLocation, Path.GetFileName(xmlPath).Split('.')[0] + "Result.xml");
                     DataSet dataSet = new DataSet();
                     dataSet.ReadXml(name, XmlReadMode.InferSchema);
                     File.Delete(name);
@@ -97,7 +96,7 @@ namespace DalteRio
                             table = JoinDataTables(table, dataSet.Tables[i], linkID + "_Id", (row1, row2) => row1.Field<int>(linkID + "_Id") == row2.Field<int>(linkID + "_Id"));
                         }
 
-                        ToCSV(table, DataFolderLocation + "\\" + Path.GetFileName(xmlPath).Split('.')[0] + ".csv");
+                        ToCSV(table, Path.Combine(DataFolderLocation, Path.GetFileName(xmlPath).Split('.')[0] + ".csv"));
                     }
                     else
                     {

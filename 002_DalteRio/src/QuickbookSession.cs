@@ -25,13 +25,8 @@ public class QuickbookSession : IDisposable
     /// Open the QuickBooks session in the constructor
     internal QuickbookSession()
     {
-        // Get the CLSID for the class.
-        
-        Type sessionManagerType = Type.GetTypeFromCLSID(new Guid("22E885D7-FB0B-49E3-B905-CCA6BD526B52"));
-        
         // Create an instance of the SessionManager.
-        this.SessionManager =
-            (QBSessionManager)Activator.CreateInstance(sessionManagerType);
+        this.SessionManager = new QBSessionManager();
 
         // Missing keys read as null. Only the connection type and the open mode have fallbacks.
         var quickbooks_application_id = ConfigurationManager.AppSettings["QuickbooksApplicationId"];
@@ -741,7 +736,8 @@ public class QuickbookSession : IDisposable
 
             // Release the memory taken by the
             // SessionManager
-            Marshal.ReleaseComObject(SessionManager);
+            if (Marshal.IsComObject(SessionManager))
+                Marshal.ReleaseComObject(SessionManager);
         }
     }
 }
