@@ -1,0 +1,63 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Xunit;
+
+/// <summary>
+/// CallaRex against the QuickBooks stand-in, on the X display the tests run under (xvfb-run).
+/// </summary>
+public class CallaRexTests
+{
+    // Where CallaRex starts QuickBooks from; Mono runs its Windows path from here.
+    const string QuickBooks = "/Program Files (x86)/Intuit/QuickBooks 2019/QBW32.EXE";
+
+    static Process Start(string command, string log)
+    {
+        return Process.Start(new ProcessStartInfo("sh", $"-c 'exec {command} > \"{log}\" 2>&1'") { UseShellExecute = false });
+    }
+
+    static bool WaitFor(Func<bool> condition)
+    {
+        for (int i = 0; i < 50 && !condition(); i++)
+            Thread.Sleep(100);
+        return condition();
+    }
+
+    [Fact]
+    public void RestartsQuickBooksAndClosesItsLoginDialog()
+    {
+        Directory.CreateDirectory(Path.GetDirectoryName(QuickBooks));
+        File.Copy(Programs.Built("001_CallaRex", "QBW32.EXE"), QuickBooks, true);
+        string oldLog = Path.GetTempFileName(), log = Path.GetTempFileName();
+        Process old = Start($"\"{QuickBooks}\"", oldLog);
+        try
+        {
+            Assert.True(WaitFor(() => File.ReadAllText(oldLog).Contains("dialog opened")));
+
+            using (Process callaRex = Start($"mono \"{Programs.Built("001_CallaRex", "CallaRex.exe")}\"", log))
+                callaRex.WaitForExit();
+
+            Assert.True(WaitFor(() => File.ReadAllText(log).Contains("dialog closed")));
+            Assert.Equal(new[]
+            {
+                "QBW32.EXE",
+                "Waiting 30 seconds for quickbooks to open",
+                "QBW32: Quickbooks Desktop Login dialog opened",
+                "Attempting to close dialog",
+                "Window found, closing...",
+                "QBW32: Quickbooks Desktop Login dialog closed",
+            }, File.ReadAllLines(log));
+            Assert.True(old.HasExited);
+            Process restarted = Process.GetProcessesByName("QBW32.EXE").Single();
+            Assert.False(restarted.HasExited);
+        }
+        finally
+        {
+            foreach (Process standIn in Process.GetProcessesByName("QBW32.EXE").Append(old).Where(p => !p.HasExited))
+                standIn.Kill();
+            old.WaitForExit();
+        }
+    }
+}
