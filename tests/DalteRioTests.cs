@@ -35,10 +35,15 @@ public class DalteRioTests
 
     static (int code, string output) Export(string config, params (string name, string text)[] requests)
     {
+        return Export(Company, config, requests);
+    }
+
+    static (int code, string output) Export(string company, string config, params (string name, string text)[] requests)
+    {
         folder = Programs.NewFolder();
         Directory.CreateDirectory(Path.Combine(folder, "data"));
         Directory.CreateDirectory(Path.Combine(folder, "requests"));
-        File.WriteAllText(Path.Combine(folder, "company.xml"), Company);
+        File.WriteAllText(Path.Combine(folder, "company.xml"), company);
         File.WriteAllText(Path.Combine(folder, "dataexportconfig.ini"), config);
         foreach (var request in requests)
             File.WriteAllText(Path.Combine(folder, "requests", request.name), request.text);
@@ -93,6 +98,16 @@ public class DalteRioTests
         Assert.Contains("The specified header \"Bogus\" was not found", run.output);
         Assert.False(Written("wrong.csv"));
         Assert.False(Written("products.csv"));
+    }
+
+    [Fact]
+    public void EntityListsLongerThanAChunkOf200KeepEveryRowInOrder()
+    {
+        var customers = Enumerable.Range(0, 450).Select(i => "<CustomerRet><ListID>C" + i + "</ListID></CustomerRet>");
+        var run = Export("<Company>" + string.Concat(customers) + "</Company>", "ICustomerQuery:many,ListID\n");
+
+        Assert.Equal(0, run.code);
+        Assert.Equal(new[] { "\"ListID\"" }.Concat(Enumerable.Range(0, 450).Select(i => "\"C" + i + "\"")), Csv("many.csv"));
     }
 
     [Fact]

@@ -146,6 +146,8 @@ namespace DalteRio
                             #endregion
                             //wait for the tasks to be completed
                             Task.WaitAll(tasks);
+                            //write the chunk's rows before the next chunk reuses Lines
+                            writer.WriteLine(string.Join("\n", Lines));
 
                             //increment number of iterations with chunks of 200 rows each
                             numOfIterations++;
