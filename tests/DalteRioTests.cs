@@ -11,7 +11,9 @@ public class DalteRioTests
     const string Company = @"<Company>
   <CustomerRet><ListID>C1</ListID><FullName>Acme</FullName>
     <BillAddress><Addr1>1 Main St</Addr1><City>Springfield</City><State>IL</State><PostalCode>62701</PostalCode><Country>US</Country></BillAddress>
-    <SalesRepRef><ListID>R1</ListID><FullName>JD</FullName></SalesRepRef></CustomerRet>
+    <SalesRepRef><ListID>R1</ListID><FullName>JD</FullName></SalesRepRef>
+    <ShipToAddress><Name>Dock</Name></ShipToAddress><ShipToAddress><Name>Shop</Name></ShipToAddress>
+    <SalesTaxCountry>US</SalesTaxCountry><JobStatus>InProgress</JobStatus><PreferredDeliveryMethod>Email</PreferredDeliveryMethod></CustomerRet>
   <CustomerRet><ListID>C2</ListID><FullName>Birch</FullName></CustomerRet>
   <ItemServiceRet><ListID>I1</ListID><FullName>Labour</FullName></ItemServiceRet>
   <ItemInventoryRet><ListID>I2</ListID><FullName>Widget</FullName></ItemInventoryRet>
@@ -101,6 +103,16 @@ public class DalteRioTests
     }
 
     [Fact]
+    public void EnumAndListFieldsAreRenderedByTheirType()
+    {
+        var run = Export("customers:c,ShipToAddressList,SalesTaxCountry,JobStatus,PreferredDeliveryMethod\n");
+
+        Assert.Equal(0, run.code);
+        Assert.Equal("\"Number of ShipToAddresses 2\",\"US\",\"InProgress\",\"Email\"", Csv("c.csv")[1]);
+        Assert.Equal("\"\",\"\",\"\",\"\"", Csv("c.csv")[2]);
+    }
+
+    [Fact]
     public void EntityListsLongerThanAChunkOf200KeepEveryRowInOrder()
     {
         var customers = Enumerable.Range(0, 450).Select(i => "<CustomerRet><ListID>C" + i + "</ListID></CustomerRet>");
@@ -118,14 +130,12 @@ public class DalteRioTests
         Assert.Equal(0, run.code);
         string[] csv = Csv("list.csv");
         string[] header = csv[0].Split(',');
-        Assert.Contains("SalesRepRef_FullName", header);
-        Assert.Contains("BillAddress_City", header);
-        Assert.Equal(3, csv.Length);
-        string[] acme = csv[1].Split(',');
-        Assert.Equal("C1", acme[System.Array.IndexOf(header, "ListID")]);
-        Assert.Equal("JD", acme[System.Array.IndexOf(header, "SalesRepRef_FullName")]);
-        Assert.Equal("Springfield", acme[System.Array.IndexOf(header, "BillAddress_City")]);
-        Assert.Equal("", csv[2].Split(',')[System.Array.IndexOf(header, "BillAddress_City")]);
+        // Acme has two ship-to addresses, so it gives a row for each; Birch has no child rows.
+        var rows = csv.Skip(1).Select(line => line.Split(',')).ToArray();
+        Assert.Equal(new[] { "C1", "C1", "C2" }, rows.Select(row => row[System.Array.IndexOf(header, "ListID")]));
+        Assert.Equal(new[] { "Dock", "Shop", "" }, rows.Select(row => row[System.Array.IndexOf(header, "ShipToAddress_Name")]));
+        Assert.Equal(new[] { "JD", "JD", "" }, rows.Select(row => row[System.Array.IndexOf(header, "SalesRepRef_FullName")]));
+        Assert.Equal(new[] { "Springfield", "Springfield", "" }, rows.Select(row => row[System.Array.IndexOf(header, "BillAddress_City")]));
         Assert.Equal(new[] { "list.csv" }, Directory.GetFiles(Path.Combine(folder, "data")).Select(Path.GetFileName));
     }
 

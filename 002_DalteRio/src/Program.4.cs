@@ -309,6 +309,36 @@ namespace DalteRio
                     if (!DelecateDict.ContainsKey(i.Name))
                         DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, ENORItemRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
+                else if (i.PropertyType == typeof(IShipToAddressList))
+                {
+                    if (!DelecateDict.ContainsKey(i.Name))
+                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IShipToAddressList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                }
+                else if (i.PropertyType == typeof(IContactsRetList))
+                {
+                    if (!DelecateDict.ContainsKey(i.Name))
+                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IContactsRetList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                }
+                else if (i.PropertyType == typeof(IQBENSalesTaxCountryType))
+                {
+                    if (!DelecateDict.ContainsKey(i.Name))
+                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENSalesTaxCountryType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                }
+                else if (i.PropertyType == typeof(IQBENJobStatusType))
+                {
+                    if (!DelecateDict.ContainsKey(i.Name))
+                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENJobStatusType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                }
+                else if (i.PropertyType == typeof(IQBENDeliveryMethodType))
+                {
+                    if (!DelecateDict.ContainsKey(i.Name))
+                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENDeliveryMethodType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                }
+                else if (i.PropertyType == typeof(IQBENPreferredDeliveryMethodType))
+                {
+                    if (!DelecateDict.ContainsKey(i.Name))
+                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENPreferredDeliveryMethodType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                }
                 else
                 {
                     // Unsupported types are skipped without error, so a missing key in the
