@@ -13,11 +13,6 @@ public class CallaRexTests
     // Where CallaRex starts QuickBooks from; Mono runs its Windows path from here.
     const string QuickBooks = "/Program Files (x86)/Intuit/QuickBooks 2019/QBW32.EXE";
 
-    static Process Start(string command, string log)
-    {
-        return Process.Start(new ProcessStartInfo("sh", $"-c 'exec {command} > \"{log}\" 2>&1'") { UseShellExecute = false });
-    }
-
     static bool WaitFor(Func<bool> condition)
     {
         for (int i = 0; i < 50 && !condition(); i++)
@@ -31,12 +26,12 @@ public class CallaRexTests
         Directory.CreateDirectory(Path.GetDirectoryName(QuickBooks));
         File.Copy(Programs.Built("001_CallaRex", "QBW32.EXE"), QuickBooks, true);
         string oldLog = Path.GetTempFileName(), log = Path.GetTempFileName();
-        Process old = Start($"\"{QuickBooks}\"", oldLog);
+        Process old = Programs.Start($"\"{QuickBooks}\"", oldLog);
         try
         {
             Assert.True(WaitFor(() => File.ReadAllText(oldLog).Contains("dialog opened")));
 
-            using (Process callaRex = Start($"mono \"{Programs.Built("001_CallaRex", "CallaRex.exe")}\"", log))
+            using (Process callaRex = Programs.Start($"mono \"{Programs.Built("001_CallaRex", "CallaRex.exe")}\"", log))
                 callaRex.WaitForExit();
 
             Assert.True(WaitFor(() => File.ReadAllText(log).Contains("dialog closed")));

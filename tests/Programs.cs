@@ -18,18 +18,27 @@ static class Programs
     }
 
     /// <summary>
-    /// Runs a program to its end from the given folder; returns its exit code and everything it
-    /// printed. Output goes through a file, so a child the program leaves running can't hold it.
+    /// Starts a command with its output going to a file, so a child it leaves running can't hold
+    /// the output open.
     /// </summary>
-    internal static (int code, string output) Run(string exe, string folder)
+    internal static Process Start(string command, string log, string folder = "")
     {
-        string log = Path.GetTempFileName();
-        var start = new ProcessStartInfo("sh", $"-c 'exec mono \"{exe}\" > \"{log}\" 2>&1'")
+        var start = new ProcessStartInfo("sh", $"-c 'exec {command} > \"{log}\" 2>&1'")
         {
             WorkingDirectory = folder,
             UseShellExecute = false,
         };
-        using (Process process = Process.Start(start))
+        return Process.Start(start);
+    }
+
+    /// <summary>
+    /// Runs a program to its end from the given folder; returns its exit code and everything it
+    /// printed.
+    /// </summary>
+    internal static (int code, string output) Run(string exe, string folder)
+    {
+        string log = Path.GetTempFileName();
+        using (Process process = Start($"mono \"{exe}\"", log, folder))
         {
             process.WaitForExit();
             return (process.ExitCode, File.ReadAllText(log));

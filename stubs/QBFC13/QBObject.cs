@@ -18,6 +18,7 @@ namespace QBFC13Lib
         // Groups of a request that the SDK names but qbXML writes no element for.
         static readonly string[] Groups = { "InvoiceFilter", "TxnDateFilter" };
 
+        // Kept here: for an interface, Mono's GetProxiedType does not give the interface back.
         readonly Type type;
         readonly bool building;
         // The names of the child elements a list holds; null for every child.
