@@ -21,10 +21,10 @@ namespace QBFC13Lib
         // Kept here: for an interface, Mono's GetProxiedType does not give the interface back.
         readonly Type type;
         readonly bool building;
-        // The names of the child elements a list holds; null for every child.
-        readonly string[] items;
+        // The records of a list, found once so that GetAt reads each one directly.
+        readonly XElement[] items;
 
-        QBObject(Type type, XElement element, bool building, string[] items) : base(type)
+        QBObject(Type type, XElement element, bool building, XElement[] items) : base(type)
         {
             this.type = type;
             this.Element = element;
@@ -70,7 +70,7 @@ namespace QBFC13Lib
             return choice.GetProperties().Where(p => p.PropertyType.IsInterface && p.Name != "Type").Select(p => p.Name).ToArray();
         }
 
-        static object New(Type type, XElement element, bool building, string[] items)
+        static object New(Type type, XElement element, bool building, XElement[] items)
         {
             return new QBObject(type, element, building, items).GetTransparentProxy();
         }
@@ -88,9 +88,9 @@ namespace QBFC13Lib
             switch (method.Name)
             {
                 case "get_Count":
-                    return Items().Count();
+                    return items.Length;
                 case "GetAt":
-                    return New(returns, Items().ElementAt((int)args[0]), false, null);
+                    return New(returns, items[(int)args[0]], false, null);
                 case "GetAsString":
                     return Element.Value;
                 case "GetValue":
@@ -113,10 +113,10 @@ namespace QBFC13Lib
                 case "get_Attributes":
                     return New(returns, Element.Element("QBXMLMsgsRq"), true, null);
                 case "get_ResponseList":
-                    return New(returns, Element.Element("QBXMLMsgsRs"), false, null);
+                    return New(returns, Element, false, Element.Element("QBXMLMsgsRs").Elements().ToArray());
                 case "get_Detail":
                     string query = Element.Name.LocalName.Replace("QueryRs", "");
-                    return Element.HasElements ? New(ListType(query), Element, false, RecordNames(query)) : null;
+                    return Element.HasElements ? New(ListType(query), Element, false, Element.Elements().ToArray()) : null;
             }
             if (method.Name.StartsWith("Append"))
             {
@@ -144,7 +144,8 @@ namespace QBFC13Lib
                 string item = name.Substring(0, name.Length - "List".Length);
                 MethodInfo getAt = returns.GetMethod("GetAt");
                 string[] names = item.StartsWith("OR") && getAt != null ? Choices(getAt.ReturnType) : new[] { item };
-                return Element.Elements().Any(e => names.Contains(e.Name.LocalName)) ? New(returns, Element, false, names) : null;
+                XElement[] records = Element.Elements().Where(e => names.Contains(e.Name.LocalName)).ToArray();
+                return records.Length > 0 ? New(returns, Element, false, records) : null;
             }
             if (name.StartsWith("OR"))
                 return Choices(returns).Any(c => Element.Element(c) != null) ? New(returns, Element, false, null) : null;
@@ -153,11 +154,6 @@ namespace QBFC13Lib
                 return New(returns, Element, false, null);
             XElement child = Element.Element(name);
             return child == null ? null : New(returns, child, false, null);
-        }
-
-        System.Collections.Generic.IEnumerable<XElement> Items()
-        {
-            return Element.Elements().Where(e => items == null || items.Contains(e.Name.LocalName));
         }
 
         static object Parse(string text, Type type)
