@@ -23,18 +23,21 @@ public class CallaRexTests
     [Fact]
     public void RestartsQuickBooksAndClosesItsLoginDialog()
     {
+        // A stand-in killed by an earlier run stays listed for a moment; CallaRex must find only ours.
+        Assert.True(WaitFor(() => Process.GetProcessesByName("QBW32.EXE").Length == 0), "QBW32.EXE is still running");
         Directory.CreateDirectory(Path.GetDirectoryName(QuickBooks));
         File.Copy(Programs.Built("001_CallaRex", "QBW32.EXE"), QuickBooks, true);
         string oldLog = Path.GetTempFileName(), log = Path.GetTempFileName();
+        Func<string> outputs = () => $"CallaRex:\n{File.ReadAllText(log)}\nold stand-in:\n{File.ReadAllText(oldLog)}";
         Process old = Programs.Start($"\"{QuickBooks}\"", oldLog);
         try
         {
-            Assert.True(WaitFor(() => File.ReadAllText(oldLog).Contains("dialog opened")));
+            Assert.True(WaitFor(() => File.ReadAllText(oldLog).Contains("dialog opened")), outputs());
 
             using (Process callaRex = Programs.Start($"mono \"{Programs.Built("001_CallaRex", "CallaRex.exe")}\"", log))
                 callaRex.WaitForExit();
 
-            Assert.True(WaitFor(() => File.ReadAllText(log).Contains("dialog closed")));
+            Assert.True(WaitFor(() => File.ReadAllText(log).Contains("dialog closed")), outputs());
             Assert.Equal(new[]
             {
                 "QBW32.EXE",
