@@ -5,9 +5,15 @@ using System.Linq;
 using System.Threading;
 using Xunit;
 
+[CollectionDefinition("CallaRex", DisableParallelization = true)]
+public class CallaRexRunsAlone { }
+
 /// <summary>
 /// CallaRex against the QuickBooks stand-in, on the X display the tests run under (xvfb-run).
+/// It runs alone: CallaRex reads the name of every running process, and under Mono that fails for a
+/// process (such as a DalteRio test's) that ends meanwhile.
 /// </summary>
+[Collection("CallaRex")]
 public class CallaRexTests
 {
     // Where CallaRex starts QuickBooks from; Mono runs its Windows path from here.
