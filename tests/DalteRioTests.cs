@@ -21,7 +21,7 @@ public class DalteRioTests
   <PriceLevelRet><ListID>P1</ListID><Name>Wholesale</Name>
     <PriceLevelPerItemRet><ItemRef><ListID>I1</ListID></ItemRef><CustomPrice>80.00</CustomPrice></PriceLevelPerItemRet>
     <PriceLevelPerItemRet><ItemRef><ListID>I2</ListID></ItemRef><CustomPrice>10.00</CustomPrice></PriceLevelPerItemRet></PriceLevelRet>
-  <PriceLevelRet><ListID>P2</ListID><Name>Retail</Name>
+  <PriceLevelRet><ListID>P2</ListID><Name>Retail ""R""</Name>
     <PriceLevelPerItemRet><ItemRef><ListID>I2</ListID></ItemRef><CustomPrice>14.00</CustomPrice></PriceLevelPerItemRet></PriceLevelRet>
   <InvoiceRet><TxnNumber>1</TxnNumber><CustomerRef><ListID>C1</ListID></CustomerRef><TxnDate>2019-08-31</TxnDate>
     <LinkedTxn><TxnID>L0</TxnID></LinkedTxn>
@@ -30,7 +30,11 @@ public class DalteRioTests
     <LinkedTxn><TxnID>L1</TxnID><TxnType>ReceivePayment</TxnType><Amount>-5.00</Amount></LinkedTxn>
     <LinkedTxn><TxnID>L2</TxnID></LinkedTxn>
     <InvoiceLineRet><ItemRef><ListID>I1</ListID><FullName>Labour</FullName></ItemRef><Quantity>1</Quantity><Rate>80.00</Rate><Amount>80.00</Amount></InvoiceLineRet>
-    <InvoiceLineRet><ItemRef><ListID>I2</ListID></ItemRef></InvoiceLineRet></InvoiceRet>
+    <InvoiceLineRet><ItemRef><ListID>I2</ListID><FullName>12"" Pipe</FullName></ItemRef></InvoiceLineRet></InvoiceRet>
+  <InvoiceRet><TxnNumber>3</TxnNumber><CustomerRef><ListID>C1</ListID></CustomerRef><TxnDate>2019-10-01</TxnDate>
+    <InvoiceLineRet><ItemRef><ListID>I2</ListID></ItemRef><Quantity>2</Quantity></InvoiceLineRet></InvoiceRet>
+  <InvoiceRet><TxnNumber>4</TxnNumber><CustomerRef><ListID>C2</ListID></CustomerRef><TxnDate>2019-10-02</TxnDate>
+    <LinkedTxn><TxnID>L4</TxnID></LinkedTxn></InvoiceRet>
 </Company>";
 
     static string folder;
@@ -113,6 +117,17 @@ public class DalteRioTests
     }
 
     [Fact]
+    public void AddressesWithoutAFirstLineAndNamesWithQuotesKeepTheirColumns()
+    {
+        var run = Export(@"<Company><CustomerRet><ListID>C1</ListID><FullName>Acme ""North""</FullName>
+  <BillAddress><City>Springfield</City></BillAddress><BillAddressBlock><Addr2>Dock 4</Addr2></BillAddressBlock>
+  <SalesRepRef><ListID>R1</ListID><FullName>J ""D""</FullName></SalesRepRef></CustomerRet></Company>", "ICustomerQuery:c,FullName,BillAddress,BillAddressBlock,SalesRepRef\n");
+
+        Assert.Equal(0, run.code);
+        Assert.Equal("\"Acme \"\"North\"\"\",\"\",\"\",\"\",\"\",\"\",\"Springfield\",\"\",\"\",\"\",\"\",\"Dock 4\",\"\",\"\",\"\",\"R1\",\"J \"\"D\"\"\"", Csv("c.csv")[1]);
+    }
+
+    [Fact]
     public void EntityListsLongerThanAChunkOf200KeepEveryRowInOrder()
     {
         var customers = Enumerable.Range(0, 450).Select(i => "<CustomerRet><ListID>C" + i + "</ListID></CustomerRet>");
@@ -158,14 +173,14 @@ public class DalteRioTests
         Assert.Equal(0, run.code);
         Assert.Equal(new[]
         {
-            "\"Code\",\"Wholesale\",\"Retail\"",
+            "\"Code\",\"Wholesale\",\"Retail \"\"R\"\"\"",
             "\"I1\",\"80.00\",\"\"",
             "\"I2\",\"10.00\",\"14.00\"",
         }, Csv("productPrices.csv"));
     }
 
     [Fact]
-    public void InvoicesFromSeptember2019GiveARowPerLinePerLinkedTransaction()
+    public void InvoicesFromSeptember2019GiveARowPerLinePerLinkedTransactionAndKeepThoseWithoutEither()
     {
         var run = Export("invoices\n");
 
@@ -175,9 +190,11 @@ public class DalteRioTests
         Assert.Equal(new[]
         {
             "\"2\",\"C2\",\"None\",\"None\",\"2019-09-01\",\"None\",\"None\",\"None\",\"I1\",\"Labour\",\"1\",\"80.00\",\"80.00\",\"L1\",\"ReceivePayment\",\"\",\"\",\"\",\"-5.00\"",
-            "\"2\",\"C2\",\"None\",\"None\",\"2019-09-01\",\"None\",\"None\",\"None\",\"I2\",\"\",\"\",\"\",\"\",\"L1\",\"ReceivePayment\",\"\",\"\",\"\",\"-5.00\"",
+            "\"2\",\"C2\",\"None\",\"None\",\"2019-09-01\",\"None\",\"None\",\"None\",\"I2\",\"12\"\" Pipe\",\"\",\"\",\"\",\"L1\",\"ReceivePayment\",\"\",\"\",\"\",\"-5.00\"",
             "\"2\",\"C2\",\"None\",\"None\",\"2019-09-01\",\"None\",\"None\",\"None\",\"I1\",\"Labour\",\"1\",\"80.00\",\"80.00\",\"L2\",\"\",\"\",\"\",\"\",\"\"",
-            "\"2\",\"C2\",\"None\",\"None\",\"2019-09-01\",\"None\",\"None\",\"None\",\"I2\",\"\",\"\",\"\",\"\",\"L2\",\"\",\"\",\"\",\"\",\"\"",
+            "\"2\",\"C2\",\"None\",\"None\",\"2019-09-01\",\"None\",\"None\",\"None\",\"I2\",\"12\"\" Pipe\",\"\",\"\",\"\",\"L2\",\"\",\"\",\"\",\"\",\"\"",
+            "\"3\",\"C1\",\"None\",\"None\",\"2019-10-01\",\"None\",\"None\",\"None\",\"I2\",\"\",\"2\",\"\",\"\",\"\",\"\",\"\",\"\",\"\",\"\"",
+            "\"4\",\"C2\",\"None\",\"None\",\"2019-10-02\",\"None\",\"None\",\"None\",\"\",\"\",\"\",\"\",\"\",\"L4\",\"\",\"\",\"\",\"\",\"\"",
         }, csv.Skip(1));
     }
 }

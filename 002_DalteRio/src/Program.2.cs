@@ -480,7 +480,7 @@ namespace DalteRio
                     WritetTextToConsole("Something went wrong getting " + name);
                     WritetTextToConsole("Exception" + e.StackTrace);
                     // The session is disposed here, and the enclosing using disposes it again on
-                    // exit.
+                    // exit, which then does nothing.
                     qbSession.Dispose();
                 }
                 finally

@@ -88,11 +88,12 @@ namespace DalteRio
                 }
 
                 IQBStringType value = ((Func<T, IQBStringType>)getter)(entity);
-                // The trailing ?? only applies to the result of ToString.
+                // The trailing ?? only applies to the result of Replace. Inner quotes are doubled,
+                // since the caller wraps the value in quotes.
                 if (value == null)
                     return "";
                 else
-                    return value.GetValue().ToString() ?? "";
+                    return value.GetValue().ToString().Replace("\"", "\"\"") ?? "";
             }
             else if (propertyInfo.PropertyType == typeof(IQBBoolType))
             {
@@ -131,7 +132,7 @@ namespace DalteRio
                 {
                     // For ListID 80000001-1 and FullName Acme this yields 80000001-1","Acme, which
                     // becomes two quoted columns after wrapping.
-                    return $"{value.ListID.GetValue()}\",\"{value.FullName.GetValue()}";
+                    return $"{value.ListID.GetValue()}\",\"{value.FullName.GetValue().Replace("\"", "\"\"")}";
                 }
                 catch (Exception)
                 {
@@ -157,10 +158,9 @@ namespace DalteRio
                 bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    // The message mentions commas, but this path returns one empty string, so the
-                    // row gets one column here instead of nine.
+                    // Eight separators give the nine blank columns of a full address.
                     WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a ,,,,,,,, value");
-                    return "";
+                    return ("\",\"\",\"\",\"\",\"\",\"\",\"\",\"\",\"");
                 }
 
                 IAddress value = ((Func<T, IAddress>)getter)(entity);
@@ -181,8 +181,9 @@ namespace DalteRio
                 }
                 else
                 {
-                    // The empty first piece still takes a slot, so the join keeps nine parts.
-                    results.Add("");
+                    // The empty first piece keeps its closing quote and its slot, so the join keeps
+                    // nine parts.
+                    results.Add("\"");
                 }
                 if (value.Addr2 != null)
                 {
@@ -275,7 +276,7 @@ namespace DalteRio
                 }
                 else
                 {
-                    results.Add("");
+                    results.Add("\"");
                 }
                 if (value.Addr2 != null)
                 {

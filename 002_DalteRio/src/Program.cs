@@ -47,8 +47,10 @@ namespace DalteRio
                 if (result != null)
                 {
                     // The response is written to disk only so DataSet.ReadXml can infer a schema
-                    // from a file; it is deleted right after loading.
-                    SaveResult(result, Path.Combine(DataFolderLocation, Path.GetFileName(xmlPath).Split('.')[0] + "Result.xml"));
+                    // from a file; it is deleted right after loading. A response that can't be saved
+                    // is skipped.
+                    if (!SaveResult(result, Path.Combine(DataFolderLocation, Path.GetFileName(xmlPath).Split('.')[0] + "Result.xml")))
+                        continue;
                     string name = Path.Combine(DataFolderLocation, Path.GetFileName(xmlPath).Split('.')[0] + "Result.xml");
                     DataSet dataSet = new DataSet();
                     dataSet.ReadXml(name, XmlReadMode.InferSchema);
@@ -218,9 +220,9 @@ namespace DalteRio
         // method to write a datatable into a CSV file (with format)
         public static void ToCSV(System.Data.DataTable dtDataTable, string strFilePath)
         {
-            // Overwrites any existing file; the writer is not in a using block, so an exception
-            // while writing leaves the file open.
-            StreamWriter sw = new StreamWriter(strFilePath, false);
+            // Overwrites any existing file; the using declaration closes it also when writing
+            // throws.
+            using StreamWriter sw = new StreamWriter(strFilePath, false);
             //headers    
             for (int i = 0; i < dtDataTable.Columns.Count; i++)
             {
@@ -359,15 +361,17 @@ namespace DalteRio
             return output;
         }
 
-        private static void SaveResult(string result, string destination)
+        private static bool SaveResult(string result, string destination)
         {
             try
             {
                 File.WriteAllText(destination, result);
+                return true;
             }
             catch (IOException)
             {
                 Console.WriteLine("Could not save result to the destination: " + destination);
+                return false;
             }
         }
 

@@ -17,8 +17,8 @@ using DalteRio.Models;
 
 /// <summary>
 /// Owns one COM session manager. The constructor opens the connection and begins a session, and
-/// Dispose closes the connection and releases the COM object, so all queries must run between the
-/// two.
+/// Dispose ends the session, closes the connection and releases the COM object, so all queries
+/// must run between the two.
 /// </summary>
 public class QuickbookSession : IDisposable
 {
@@ -47,13 +47,26 @@ public class QuickbookSession : IDisposable
             Console.WriteLine("QuickbookDatabaseFilePath is not set");
         }
         // Must come after OpenConnection2, because the session runs on the connection opened
-        // above.
-        SessionManager.BeginSession(quickbooks_database_file_path, quickbooks_session_open_mode);
+        // above. When it fails, that connection is closed and the COM object released before
+        // the error is passed on.
+        try
+        {
+            SessionManager.BeginSession(quickbooks_database_file_path, quickbooks_session_open_mode);
+        }
+        catch
+        {
+            SessionManager.CloseConnection();
+            if (Marshal.IsComObject(SessionManager))
+                Marshal.ReleaseComObject(SessionManager);
+            throw;
+        }
 
     }
 
     /// Session Manager instance
     public QBSessionManager SessionManager { get; private set; }
+
+    bool disposed;
 
     /// <summary>
     /// The element is created by doc but not attached, so the caller must append it. InnerText
@@ -143,7 +156,7 @@ public class QuickbookSession : IDisposable
                 tw.Write("\"Code\"");
                 foreach (var productId in productIds)
                 {
-                    tw.Write(",\"" + priceLevelIdNamesMap[productId] + "\"");
+                    tw.Write(",\"" + priceLevelIdNamesMap[productId].Replace("\"", "\"\"") + "\"");
                 }
                 tw.WriteLine();
 
@@ -432,6 +445,8 @@ public class QuickbookSession : IDisposable
             // because nothing else ties a header to its value.
             var header = new List<String>{"ID" , "CustomerID" , "CustomerAccountType" , "InvoiceTemplateName" , "InvoiceDate" , "InvoiceRepID" , "InvoiceRepName" , "InvoicePONumber" , "Product" , "ProductName" , "Quantity" , "Unit price" , "Value" , "LinkedTxn_TxnID" , "LinkedTxn_TxnType" , "LinkedTxn_TxnDate" , "LinkedTxn_RefNumber" , "LinkedTxn_LinkType" , "LinkedTxn_Value"};
             header.Add("ID");
+            // Every column blank, for an invoice without linked transactions or line items.
+            var blank = new List<Dictionary<String, string>> { header.Distinct().ToDictionary(item => item, item => "") };
 
             using (TextWriter tw = new StreamWriter(saveLocation, false, Encoding.UTF8))
             {
@@ -450,27 +465,27 @@ public class QuickbookSession : IDisposable
                     var Items = (List<Dictionary<String, string>>)invoicesHashMap[InvoiceID]["Items"];
 
                     // Rows are the cross product of linked transactions and line items. An invoice
-                    // with 3 lines and 2 linked transactions gives 6 rows, and an invoice with no
-                    // linked transactions writes no rows at all.
-                    foreach(var LinkedTxn_item in LinkedTxns) {
-                        foreach(var Item in Items) {
+                    // with 3 lines and 2 linked transactions gives 6 rows; one with no linked
+                    // transactions or no lines takes a blank one in their place, so it keeps its rows.
+                    foreach(var LinkedTxn_item in LinkedTxns.Count > 0 ? LinkedTxns : blank) {
+                        foreach(var Item in Items.Count > 0 ? Items : blank) {
                             tw.Write("\"" + InvoiceID + "\"");
                             tw.Write(",\"" + invoicesHashMap[InvoiceID]["CustomerID"].ToString() + "\"");
-                            tw.Write(",\"" + invoicesHashMap[InvoiceID]["CustomerAccountType"].ToString() + "\"");
-                            tw.Write(",\"" + invoicesHashMap[InvoiceID]["InvoiceTemplateName"].ToString() + "\"");
+                            tw.Write(",\"" + invoicesHashMap[InvoiceID]["CustomerAccountType"].ToString().Replace("\"", "\"\"") + "\"");
+                            tw.Write(",\"" + invoicesHashMap[InvoiceID]["InvoiceTemplateName"].ToString().Replace("\"", "\"\"") + "\"");
                             tw.Write(",\"" + invoicesHashMap[InvoiceID]["InvoiceDate"].ToString() + "\"");
                             tw.Write(",\"" + invoicesHashMap[InvoiceID]["InvoiceRepID"].ToString() + "\"");
-                            tw.Write(",\"" + invoicesHashMap[InvoiceID]["InvoiceRepName"].ToString() + "\"");
-                            tw.Write(",\"" + invoicesHashMap[InvoiceID]["InvoicePONumber"].ToString() + "\"");
+                            tw.Write(",\"" + invoicesHashMap[InvoiceID]["InvoiceRepName"].ToString().Replace("\"", "\"\"") + "\"");
+                            tw.Write(",\"" + invoicesHashMap[InvoiceID]["InvoicePONumber"].ToString().Replace("\"", "\"\"") + "\"");
                             tw.Write(",\"" + Item["Product"].ToString() + "\"");
-                            tw.Write(",\"" + Item["ProductName"].ToString() + "\"");
+                            tw.Write(",\"" + Item["ProductName"].ToString().Replace("\"", "\"\"") + "\"");
                             tw.Write(",\"" + Item["Quantity"].ToString() + "\"");
                             tw.Write(",\"" + Item["Unit price"].ToString() + "\"");
                             tw.Write(",\"" + Item["Value"].ToString() + "\"");
                             tw.Write(",\"" + LinkedTxn_item["LinkedTxn_TxnID"].ToString() + "\"");
                             tw.Write(",\"" + LinkedTxn_item["LinkedTxn_TxnType"].ToString() + "\"");
                             tw.Write(",\"" + LinkedTxn_item["LinkedTxn_TxnDate"].ToString() + "\"");
-                            tw.Write(",\"" + LinkedTxn_item["LinkedTxn_RefNumber"].ToString() + "\"");
+                            tw.Write(",\"" + LinkedTxn_item["LinkedTxn_RefNumber"].ToString().Replace("\"", "\"\"") + "\"");
                             tw.Write(",\"" + LinkedTxn_item["LinkedTxn_LinkType"].ToString() + "\"");
                             tw.Write(",\"" + LinkedTxn_item["LinkedTxn_Value"].ToString() + "\"");
                             
@@ -549,7 +564,7 @@ public class QuickbookSession : IDisposable
             IInvoiceQuery invoiceQueryRq = requestMsgSet.AppendInvoiceQueryRq();
 
             //Set the minimum transaction date filter
-            invoiceQueryRq.ORInvoiceQuery.InvoiceFilter.ORDateRangeFilter.TxnDateRangeFilter.ORTxnDateRangeFilter.TxnDateFilter.FromTxnDate.SetValue(DateTime.Parse("09/01/2019 00:00:00"));
+            invoiceQueryRq.ORInvoiceQuery.InvoiceFilter.ORDateRangeFilter.TxnDateRangeFilter.ORTxnDateRangeFilter.TxnDateFilter.FromTxnDate.SetValue(new DateTime(2019, 9, 1));
             // indicates we want to send the detail for all the items of type transactions that are associated for this quote
             invoiceQueryRq.IncludeLineItems.SetValue(true);
             // indicates we want to send the details of all the transactions that happen to be associatiated with this invoice
@@ -717,11 +732,16 @@ public class QuickbookSession : IDisposable
         }
 
         /// <summary>
-        /// disposing is not used, so the connection is closed and the COM object released on every
-        /// call. SessionManager must not be used after this.
+        /// disposing is not used, so the session is ended, the connection closed and the COM
+        /// object released on the first call; later calls do nothing. SessionManager must not be
+        /// used after this.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
+            if (disposed)
+                return;
+            disposed = true;
+
             // The if statement is just leftover of the pattern
             // that's why I'm adding the disable warning here.
 #pragma warning disable RECS0165
@@ -731,7 +751,8 @@ public class QuickbookSession : IDisposable
             }
 #pragma warning restore RECS0165
 
-            // Release the open QuickBooks connection
+            // End the session begun in the constructor, then release the open QuickBooks connection
+            SessionManager.EndSession();
             SessionManager.CloseConnection();
 
             // Release the memory taken by the

@@ -57,6 +57,13 @@ namespace QBFC13Lib
             return QBObject.Create<IMsgSetResponse>(new XDocument(new XElement("QBXML", answers)).Root, false);
         }
 
+        public void EndSession()
+        {
+            if (company == null)
+                throw new COMException("No QuickBooks session has begun.");
+            company = null;
+        }
+
         public void CloseConnection()
         {
             connected = false;
