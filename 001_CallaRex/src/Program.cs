@@ -27,17 +27,17 @@ namespace CallaRex
         {
             // Names are lowercased before matching, so any casing of either process name is
             // caught.
-            var processArr = Process.GetProcesses().Select(p => p).Where(p => p.ProcessName.ToLower().StartsWith("qbw32")|| p.ProcessName.ToLower().StartsWith("telrenix qb integration tool"))
+            var processes = Process.GetProcesses().Where(p => p.ProcessName.ToLower().StartsWith("qbw32")|| p.ProcessName.ToLower().StartsWith("telrenix qb integration tool"))
                 .ToArray();
-            foreach (var pData in processArr)
+            foreach (var process in processes)
             {
-                Console.WriteLine(pData.ProcessName);
+                Console.WriteLine(process.ProcessName);
 
                 // A process that already exited or cannot be killed is skipped so the rest are
                 // still ended.
                 try
                 {
-                    pData.Kill();
+                    process.Kill();
                 }
                 catch (Exception)
                 {
@@ -59,7 +59,7 @@ namespace CallaRex
                 Console.WriteLine("Window found, closing...");
                 // WM_SYSCOMMAND with SC_CLOSE acts like the title-bar close button, so the dialog
                 // runs its normal close handling.
-                Program.SendMessage((int) windowHandle, WM_SYSCOMMAND, SC_CLOSE, 0);
+                SendMessage((int) windowHandle, WM_SYSCOMMAND, SC_CLOSE, 0);
             }
         }
     }
