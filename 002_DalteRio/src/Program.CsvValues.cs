@@ -10,7 +10,7 @@ namespace DalteRio
     {
         /// <summary>
         /// Turns one property of a record into CSV text. The property's type picks the branch. The
-        /// getter is looked up in DelecateDict by property name alone, so each name must map to a
+        /// getter is looked up in DelegateDict by property name alone, so each name must map to a
         /// delegate built for this same T and property type. Multi-column types return text with
         /// inner "\",\"" separators and no outer quotes of their own. They only form separate
         /// quoted columns once the whole value is wrapped in quotes, so their column count must
@@ -21,7 +21,7 @@ namespace DalteRio
             // A null record gives one blank and a console message instead of calling any getter.
             if (entity == null)
             {
-                WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the parent entity is null, returning a blank value");
+                WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the parent entity is null, returning a blank value");
                 return "";
             }
             // Exact type match only. A property whose type derives from or implements one of these
@@ -31,7 +31,7 @@ namespace DalteRio
                 // TryGetValue sets getter to null when the name is absent, so checking getter
                 // alone would be enough. Both are tested to also cover a key stored with a null
                 // delegate.
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
                     return "";
@@ -50,10 +50,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IQBIDType))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -65,10 +65,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IQBDateTimeType))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -80,10 +80,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IQBStringType))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -97,10 +97,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IQBBoolType))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -114,10 +114,10 @@ namespace DalteRio
             {
                 // A base reference fills two columns, ListID and FullName. Every exit path keeps
                 // that shape.
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     // Keeps the column count at two even when no getter exists. Once wrapped in
                     // quotes this becomes "","".
                     return ("\",\"");
@@ -141,10 +141,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IQBIntType))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
                 IQBIntType value = ((Func<T, IQBIntType>)getter)(entity);
@@ -155,11 +155,11 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IAddress))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
                     // Eight separators give the nine blank columns of a full address.
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a ,,,,,,,, value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a ,,,,,,,, value");
                     return ("\",\"\",\"\",\"\",\"\",\"\",\"\",\"\",\"");
                 }
 
@@ -257,10 +257,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IAddressBlock))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning ,,,, value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning ,,,, value");
                     // Four separators give five blank columns, matching a filled block.
                     return ("\",\"\",\"\",\"\",\"");
                 }
@@ -315,10 +315,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IShipToAddressList))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -330,10 +330,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IQBBaseRefList))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -345,10 +345,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IContactsRetList))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
                 IContactsRetList value = ((Func<T, IContactsRetList>)getter)(entity);
@@ -359,10 +359,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IQBAmountType))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -374,10 +374,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IQBENSalesTaxCountryType))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -393,10 +393,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IQBENJobStatusType))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -408,10 +408,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IQBDateType))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -423,10 +423,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IAdditionalNotesRetList))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -438,10 +438,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IQBENDeliveryMethodType))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -453,10 +453,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IQBENPreferredDeliveryMethodType))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -468,10 +468,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IQBGUIDType))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -483,10 +483,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IDataExtRetList))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -500,10 +500,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IQBPriceType))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -515,10 +515,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IQBQuanType))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -530,10 +530,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IQBFloatType))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -545,10 +545,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IQBPercentType))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -560,10 +560,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(ILinkedTxnList))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -589,10 +589,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IORInvoiceLineRetList))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     // Two separators keep the three-column shape when no getter exists.
                     return "\",\"\",\"";
                 }
@@ -657,10 +657,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IDiscountLineRet))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -672,10 +672,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IItemServiceRet))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -687,10 +687,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IItemNonInventoryRet))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -702,10 +702,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IItemOtherChargeRet))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -717,10 +717,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IItemInventoryRet))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -732,10 +732,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IItemInventoryAssemblyRet))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -747,10 +747,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IItemSubtotalRet))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -762,10 +762,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IItemFixedAssetRet))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -777,10 +777,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IItemDiscountRet))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -792,10 +792,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IItemSalesTaxRet))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -807,10 +807,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IItemSalesTaxGroupRet))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -822,10 +822,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IItemGroupRet))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -837,10 +837,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(IItemPaymentRet))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 
@@ -852,10 +852,10 @@ namespace DalteRio
             }
             else if (propertyInfo.PropertyType == typeof(ENORItemRet))
             {
-                bool found = DelecateDict.TryGetValue(propertyInfo.Name, out var getter);
+                bool found = DelegateDict.TryGetValue(propertyInfo.Name, out var getter);
                 if (getter == null || !found)
                 {
-                    WritetTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
+                    WriteTextToConsole($"Value for propertyInfo with Name '{propertyInfo.Name}' could not be returned the found value is (getter == null || !found), returning a blank value");
                     return "";
                 }
 

@@ -15,12 +15,12 @@ namespace DalteRio
         /// throws InvalidCastException. T should be an interface or class whose properties match
         /// the PropertyInfo entries passed in, because each getter is looked up again on T by name.
         /// </summary>
-        private static void CreateDelicates<T>(PropertyInfo[] runTimeProperties)
+        private static void CreateDelegates<T>(PropertyInfo[] runTimeProperties)
         {
             // The dictionary is replaced on every call, so only the getters for the most recent T
             // remain; a caller holding getters for an earlier type must keep its own reference
             // before calling again.
-            DelecateDict = new Dictionary<string, object>();
+            DelegateDict = new Dictionary<string, object>();
 
             // An empty array leaves the dictionary empty. A null array throws
             // NullReferenceException after the dictionary has already been replaced.
@@ -28,7 +28,7 @@ namespace DalteRio
             {
                 // Prints every property type name, supported or not, when debug output is on; the
                 // unsupported message below is printed in addition.
-                WritetTextToConsole(i.PropertyType.Name);
+                WriteTextToConsole(i.PropertyType.Name);
 
                 // Matching uses exact type equality, so a property declared as a derived or
                 // implementing interface does not match its base interface and falls through to
@@ -44,307 +44,307 @@ namespace DalteRio
                     // getter; either ends in an exception that aborts the whole loop and leaves
                     // the dictionary partly filled. CreateDelegate also throws if the getter's
                     // return type is not assignable to the Func result type.
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBIDType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBIDType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBStringType))
                 {
                     // Same pattern as above: the key check, the open delegate over T, and the
                     // throw when the getter cannot be found all apply to every supported branch.
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBStringType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBStringType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBBaseRef))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBBaseRef>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBBaseRef>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBBoolType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBBoolType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBBoolType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IAddress))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IAddress>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IAddress>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBAmountType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBAmountType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBAmountType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBDateTimeType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBDateTimeType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBDateTimeType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBIntType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBIntType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBIntType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBPriceType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBPriceType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBPriceType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBQuanType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBQuanType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBQuanType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBGUIDType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBGUIDType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBGUIDType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IDataExtRetList))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IDataExtRetList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IDataExtRetList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBDateTimeType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBDateTimeType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBDateTimeType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBDateType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBDateType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBDateType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IObjectType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IObjectType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IObjectType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IRateHistoryList))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IRateHistoryList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IRateHistoryList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IAdditionalNotesRetList))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IAdditionalNotesRetList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IAdditionalNotesRetList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IEmployeePayrollInfo))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IEmployeePayrollInfo>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IEmployeePayrollInfo>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IEmergencyContacts))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IEmergencyContacts>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IEmergencyContacts>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBBaseRefList))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBBaseRefList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBBaseRefList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBENDisabledType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENDisabledType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENDisabledType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBENEmployeeTypeType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENEmployeeTypeType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENEmployeeTypeType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBENEthnicityType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENEthnicityType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENEthnicityType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBENExemptType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENExemptType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENExemptType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBENGenderType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENGenderType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENGenderType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBENKeyEmployeeType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENKeyEmployeeType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENKeyEmployeeType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBENMilitaryStatusType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENMilitaryStatusType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENMilitaryStatusType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBENOnFileType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENOnFileType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENOnFileType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBENPartOrFullTimeType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENPartOrFullTimeType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENPartOrFullTimeType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBENUSCitizenType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENUSCitizenType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENUSCitizenType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBENUSVeteranType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENUSVeteranType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENUSVeteranType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IEmployeeAddress))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IEmployeeAddress>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IEmployeeAddress>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IORInvoiceLineRetList))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IORInvoiceLineRetList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IORInvoiceLineRetList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBPercentType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBPercentType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBPercentType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBFloatType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBFloatType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBFloatType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(ILinkedTxnList))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, ILinkedTxnList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, ILinkedTxnList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IDiscountLineRet))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IDiscountLineRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IDiscountLineRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(ISalesTaxLineRet))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, ISalesTaxLineRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, ISalesTaxLineRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IShippingLineRet))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IShippingLineRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IShippingLineRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IAddressBlock))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IAddressBlock>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IAddressBlock>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IItemServiceRet))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemServiceRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemServiceRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IItemNonInventoryRet))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemNonInventoryRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemNonInventoryRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IItemOtherChargeRet))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemOtherChargeRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemOtherChargeRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IItemInventoryRet))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemInventoryRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemInventoryRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IItemInventoryAssemblyRet))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemInventoryAssemblyRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemInventoryAssemblyRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IItemFixedAssetRet))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemFixedAssetRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemFixedAssetRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IItemSubtotalRet))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemSubtotalRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemSubtotalRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IItemDiscountRet))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemDiscountRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemDiscountRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IItemPaymentRet))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemPaymentRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemPaymentRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IItemSalesTaxRet))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemSalesTaxRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemSalesTaxRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IItemSalesTaxGroupRet))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemSalesTaxGroupRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemSalesTaxGroupRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IItemGroupRet))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemGroupRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemGroupRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(ENORItemRet))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, ENORItemRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, ENORItemRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IShipToAddressList))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IShipToAddressList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IShipToAddressList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IContactsRetList))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IContactsRetList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IContactsRetList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBENSalesTaxCountryType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENSalesTaxCountryType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENSalesTaxCountryType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBENJobStatusType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENJobStatusType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENJobStatusType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBENDeliveryMethodType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENDeliveryMethodType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENDeliveryMethodType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else if (i.PropertyType == typeof(IQBENPreferredDeliveryMethodType))
                 {
-                    if (!DelecateDict.ContainsKey(i.Name))
-                        DelecateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENPreferredDeliveryMethodType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(i.Name))
+                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENPreferredDeliveryMethodType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
                 }
                 else
                 {
                     // Unsupported types are skipped without error, so a missing key in the
                     // dictionary can mean either an unsupported type or a property T does not
                     // have. The message appears only when debug output is on.
-                    WritetTextToConsole("A delicate creation with type '" + i.PropertyType.Name + "' was not found and not created");
+                    WriteTextToConsole("A delicate creation with type '" + i.PropertyType.Name + "' was not found and not created");
                 }
             }
         }
@@ -352,7 +352,7 @@ namespace DalteRio
         /// <summary>
         /// All console diagnostics pass through here so that one flag can silence them.
         /// </summary>
-        private static void WritetTextToConsole(string text)
+        private static void WriteTextToConsole(string text)
         {
             // When ShowTextDebugOutput is false, the text is dropped and nothing is written or
             // stored.

@@ -366,10 +366,10 @@ namespace DalteRio
             {
                 // This message is written to the console only, and processing carries on with the
                 // caller.
-                WritetTextToConsole(name + " was not found to process, check name in dataexportconfig.ini, supported types: ");
+                WriteTextToConsole(name + " was not found to process, check name in dataexportconfig.ini, supported types: ");
                 // The list of supported names is written out by hand, so a name added to the
                 // branches above must also be added here to appear in this message.
-                WritetTextToConsole("customers" +
+                WriteTextToConsole("customers" +
                                     "\n" + "products" +
                                     "\n" + "invoices" +
                                     "\n" + "ISalesRepQuery" +
@@ -461,7 +461,7 @@ namespace DalteRio
         /// </summary>
         private static void GetSpecificEntityList<Type1, Type2>(string name, string filename, List<string> specificEntityHeaders)
         {
-            WritetTextToConsole("Starting connection for getting " + name);
+            WriteTextToConsole("Starting connection for getting " + name);
             IMsgSetResponse res = null;
             // The session lives only for this one request and the export that follows it, so each
             // call opens and closes its own connection.
@@ -469,7 +469,7 @@ namespace DalteRio
             {
                 try
                 {
-                    WritetTextToConsole("Making a request for getting " + name);
+                    WriteTextToConsole("Making a request for getting " + name);
                     // GetEntities receives the configured name as given, for example "customers"
                     // or "ICustomerQuery". Both the aliases and the interface-style names
                     // therefore have to be accepted there.
@@ -477,8 +477,8 @@ namespace DalteRio
                 }
                 catch (Exception e)
                 {
-                    WritetTextToConsole("Something went wrong getting " + name);
-                    WritetTextToConsole("Exception" + e.StackTrace);
+                    WriteTextToConsole("Something went wrong getting " + name);
+                    WriteTextToConsole("Exception" + e.StackTrace);
                     // The session is disposed here, and the enclosing using disposes it again on
                     // exit, which then does nothing.
                     qbSession.Dispose();
@@ -534,7 +534,7 @@ namespace DalteRio
                         }
                         // This is called with the same array, and before ProcessResults, so both
                         // calls see the same properties in the same order.
-                        CreateDelicates<Type2>(properties);
+                        CreateDelegates<Type2>(properties);
                         // The name is passed through unchanged, so ProcessResults receives the
                         // configured name, including alias names such as "products".
                         ProcessResults<Type2>(name, filename, list, properties);

@@ -194,14 +194,14 @@ namespace DalteRio
                     {
                         sw.Stop();
                         // Dividing by 1000.0 keeps the fraction, so 1534 ms is shown as 1.534s.
-                        WritetTextToConsole("Time it took for getting all " + entity + " " + sw.ElapsedMilliseconds / 1000.0 + "s");
+                        WriteTextToConsole("Time it took for getting all " + entity + " " + sw.ElapsedMilliseconds / 1000.0 + "s");
                     }
                     #endregion
                 }
             }
             else
             {
-                WritetTextToConsole("RetList is null");
+                WriteTextToConsole("RetList is null");
             }
             #endregion
         }

@@ -12,7 +12,7 @@ namespace DalteRio
     partial class Program
     {
         public static string DataFolderLocation;
-        public static Dictionary<string, object> DelecateDict;
+        public static Dictionary<string, object> DelegateDict;
 
         public static Assembly GetAssemblyByName(string name)
         {
@@ -353,8 +353,8 @@ namespace DalteRio
                 }
                 catch (Exception exception)
                 {
-                    WritetTextToConsole("Something went wrong getting:");
-                    WritetTextToConsole("Exception: " + exception);
+                    WriteTextToConsole("Something went wrong getting:");
+                    WriteTextToConsole("Exception: " + exception);
                     session.Dispose();
                 }
             }
