@@ -24,16 +24,16 @@ namespace DalteRio
 
             // An empty array leaves the dictionary empty. A null array throws
             // NullReferenceException after the dictionary has already been replaced.
-            foreach (PropertyInfo i in runTimeProperties)
+            foreach (PropertyInfo property in runTimeProperties)
             {
                 // Prints every property type name, supported or not, when debug output is on; the
                 // unsupported message below is printed in addition.
-                WriteTextToConsole(i.PropertyType.Name);
+                WriteTextToConsole(property.PropertyType.Name);
 
                 // Matching uses exact type equality, so a property declared as a derived or
                 // implementing interface does not match its base interface and falls through to
                 // the unsupported branch.
-                if (i.PropertyType == typeof(IQBIDType))
+                if (property.PropertyType == typeof(IQBIDType))
                 {
                     // The first property with a given name wins; a later property with the same
                     // name, for example one hidden with new in a derived interface, is skipped
@@ -44,307 +44,307 @@ namespace DalteRio
                     // getter; either ends in an exception that aborts the whole loop and leaves
                     // the dictionary partly filled. CreateDelegate also throws if the getter's
                     // return type is not assignable to the Func result type.
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBIDType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBIDType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBStringType))
+                else if (property.PropertyType == typeof(IQBStringType))
                 {
                     // Same pattern as above: the key check, the open delegate over T, and the
                     // throw when the getter cannot be found all apply to every supported branch.
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBStringType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBStringType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBBaseRef))
+                else if (property.PropertyType == typeof(IQBBaseRef))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBBaseRef>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBBaseRef>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBBoolType))
+                else if (property.PropertyType == typeof(IQBBoolType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBBoolType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBBoolType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IAddress))
+                else if (property.PropertyType == typeof(IAddress))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IAddress>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IAddress>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBAmountType))
+                else if (property.PropertyType == typeof(IQBAmountType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBAmountType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBAmountType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBDateTimeType))
+                else if (property.PropertyType == typeof(IQBDateTimeType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBDateTimeType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBDateTimeType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBIntType))
+                else if (property.PropertyType == typeof(IQBIntType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBIntType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBIntType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBPriceType))
+                else if (property.PropertyType == typeof(IQBPriceType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBPriceType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBPriceType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBQuanType))
+                else if (property.PropertyType == typeof(IQBQuanType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBQuanType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBQuanType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBGUIDType))
+                else if (property.PropertyType == typeof(IQBGUIDType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBGUIDType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBGUIDType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IDataExtRetList))
+                else if (property.PropertyType == typeof(IDataExtRetList))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IDataExtRetList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IDataExtRetList>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBDateTimeType))
+                else if (property.PropertyType == typeof(IQBDateTimeType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBDateTimeType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBDateTimeType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBDateType))
+                else if (property.PropertyType == typeof(IQBDateType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBDateType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBDateType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IObjectType))
+                else if (property.PropertyType == typeof(IObjectType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IObjectType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IObjectType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IRateHistoryList))
+                else if (property.PropertyType == typeof(IRateHistoryList))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IRateHistoryList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IRateHistoryList>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IAdditionalNotesRetList))
+                else if (property.PropertyType == typeof(IAdditionalNotesRetList))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IAdditionalNotesRetList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IAdditionalNotesRetList>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IEmployeePayrollInfo))
+                else if (property.PropertyType == typeof(IEmployeePayrollInfo))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IEmployeePayrollInfo>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IEmployeePayrollInfo>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IEmergencyContacts))
+                else if (property.PropertyType == typeof(IEmergencyContacts))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IEmergencyContacts>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IEmergencyContacts>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBBaseRefList))
+                else if (property.PropertyType == typeof(IQBBaseRefList))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBBaseRefList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBBaseRefList>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBENDisabledType))
+                else if (property.PropertyType == typeof(IQBENDisabledType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENDisabledType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENDisabledType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBENEmployeeTypeType))
+                else if (property.PropertyType == typeof(IQBENEmployeeTypeType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENEmployeeTypeType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENEmployeeTypeType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBENEthnicityType))
+                else if (property.PropertyType == typeof(IQBENEthnicityType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENEthnicityType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENEthnicityType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBENExemptType))
+                else if (property.PropertyType == typeof(IQBENExemptType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENExemptType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENExemptType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBENGenderType))
+                else if (property.PropertyType == typeof(IQBENGenderType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENGenderType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENGenderType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBENKeyEmployeeType))
+                else if (property.PropertyType == typeof(IQBENKeyEmployeeType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENKeyEmployeeType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENKeyEmployeeType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBENMilitaryStatusType))
+                else if (property.PropertyType == typeof(IQBENMilitaryStatusType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENMilitaryStatusType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENMilitaryStatusType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBENOnFileType))
+                else if (property.PropertyType == typeof(IQBENOnFileType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENOnFileType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENOnFileType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBENPartOrFullTimeType))
+                else if (property.PropertyType == typeof(IQBENPartOrFullTimeType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENPartOrFullTimeType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENPartOrFullTimeType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBENUSCitizenType))
+                else if (property.PropertyType == typeof(IQBENUSCitizenType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENUSCitizenType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENUSCitizenType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBENUSVeteranType))
+                else if (property.PropertyType == typeof(IQBENUSVeteranType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENUSVeteranType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENUSVeteranType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IEmployeeAddress))
+                else if (property.PropertyType == typeof(IEmployeeAddress))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IEmployeeAddress>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IEmployeeAddress>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IORInvoiceLineRetList))
+                else if (property.PropertyType == typeof(IORInvoiceLineRetList))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IORInvoiceLineRetList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IORInvoiceLineRetList>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBPercentType))
+                else if (property.PropertyType == typeof(IQBPercentType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBPercentType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBPercentType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBFloatType))
+                else if (property.PropertyType == typeof(IQBFloatType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBFloatType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBFloatType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(ILinkedTxnList))
+                else if (property.PropertyType == typeof(ILinkedTxnList))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, ILinkedTxnList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, ILinkedTxnList>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IDiscountLineRet))
+                else if (property.PropertyType == typeof(IDiscountLineRet))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IDiscountLineRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IDiscountLineRet>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(ISalesTaxLineRet))
+                else if (property.PropertyType == typeof(ISalesTaxLineRet))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, ISalesTaxLineRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, ISalesTaxLineRet>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IShippingLineRet))
+                else if (property.PropertyType == typeof(IShippingLineRet))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IShippingLineRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IShippingLineRet>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IAddressBlock))
+                else if (property.PropertyType == typeof(IAddressBlock))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IAddressBlock>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IAddressBlock>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IItemServiceRet))
+                else if (property.PropertyType == typeof(IItemServiceRet))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemServiceRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IItemServiceRet>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IItemNonInventoryRet))
+                else if (property.PropertyType == typeof(IItemNonInventoryRet))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemNonInventoryRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IItemNonInventoryRet>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IItemOtherChargeRet))
+                else if (property.PropertyType == typeof(IItemOtherChargeRet))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemOtherChargeRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IItemOtherChargeRet>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IItemInventoryRet))
+                else if (property.PropertyType == typeof(IItemInventoryRet))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemInventoryRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IItemInventoryRet>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IItemInventoryAssemblyRet))
+                else if (property.PropertyType == typeof(IItemInventoryAssemblyRet))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemInventoryAssemblyRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IItemInventoryAssemblyRet>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IItemFixedAssetRet))
+                else if (property.PropertyType == typeof(IItemFixedAssetRet))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemFixedAssetRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IItemFixedAssetRet>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IItemSubtotalRet))
+                else if (property.PropertyType == typeof(IItemSubtotalRet))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemSubtotalRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IItemSubtotalRet>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IItemDiscountRet))
+                else if (property.PropertyType == typeof(IItemDiscountRet))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemDiscountRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IItemDiscountRet>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IItemPaymentRet))
+                else if (property.PropertyType == typeof(IItemPaymentRet))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemPaymentRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IItemPaymentRet>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IItemSalesTaxRet))
+                else if (property.PropertyType == typeof(IItemSalesTaxRet))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemSalesTaxRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IItemSalesTaxRet>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IItemSalesTaxGroupRet))
+                else if (property.PropertyType == typeof(IItemSalesTaxGroupRet))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemSalesTaxGroupRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IItemSalesTaxGroupRet>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IItemGroupRet))
+                else if (property.PropertyType == typeof(IItemGroupRet))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IItemGroupRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IItemGroupRet>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(ENORItemRet))
+                else if (property.PropertyType == typeof(ENORItemRet))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, ENORItemRet>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, ENORItemRet>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IShipToAddressList))
+                else if (property.PropertyType == typeof(IShipToAddressList))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IShipToAddressList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IShipToAddressList>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IContactsRetList))
+                else if (property.PropertyType == typeof(IContactsRetList))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IContactsRetList>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IContactsRetList>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBENSalesTaxCountryType))
+                else if (property.PropertyType == typeof(IQBENSalesTaxCountryType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENSalesTaxCountryType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENSalesTaxCountryType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBENJobStatusType))
+                else if (property.PropertyType == typeof(IQBENJobStatusType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENJobStatusType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENJobStatusType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBENDeliveryMethodType))
+                else if (property.PropertyType == typeof(IQBENDeliveryMethodType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENDeliveryMethodType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENDeliveryMethodType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
-                else if (i.PropertyType == typeof(IQBENPreferredDeliveryMethodType))
+                else if (property.PropertyType == typeof(IQBENPreferredDeliveryMethodType))
                 {
-                    if (!DelegateDict.ContainsKey(i.Name))
-                        DelegateDict.Add(i.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENPreferredDeliveryMethodType>), null, typeof(T).GetRuntimeProperty(i.Name).GetGetMethod()));
+                    if (!DelegateDict.ContainsKey(property.Name))
+                        DelegateDict.Add(property.Name, Delegate.CreateDelegate(typeof(Func<T, IQBENPreferredDeliveryMethodType>), null, typeof(T).GetRuntimeProperty(property.Name).GetGetMethod()));
                 }
                 else
                 {
                     // Unsupported types are skipped without error, so a missing key in the
                     // dictionary can mean either an unsupported type or a property T does not
                     // have. The message appears only when debug output is on.
-                    WriteTextToConsole("A delicate creation with type '" + i.PropertyType.Name + "' was not found and not created");
+                    WriteTextToConsole("A delicate creation with type '" + property.PropertyType.Name + "' was not found and not created");
                 }
             }
         }
