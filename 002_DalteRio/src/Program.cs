@@ -38,10 +38,10 @@ namespace DalteRio
 
             foreach (string xmlPath in xmlFiles)
             {
-                Console.WriteLine("Processing: " + xmlPath.ToString());
-                string reader = File.ReadAllText(xmlPath);
-                Console.WriteLine("Input XML:\n" + reader + "\n");
-                string result = ProcessXML(reader);
+                Console.WriteLine("Processing: " + xmlPath);
+                string xml = File.ReadAllText(xmlPath);
+                Console.WriteLine("Input XML:\n" + xml + "\n");
+                string result = ProcessXML(xml);
 
                 Console.WriteLine("Done getting the output");
                 if (result != null)
@@ -49,34 +49,34 @@ namespace DalteRio
                     // The response is written to disk only so DataSet.ReadXml can infer a schema
                     // from a file; it is deleted right after loading. A response that can't be saved
                     // is skipped.
-                    if (!SaveResult(result, Path.Combine(DataFolderLocation, Path.GetFileName(xmlPath).Split('.')[0] + "Result.xml")))
-                        continue;
                     string name = Path.Combine(DataFolderLocation, Path.GetFileName(xmlPath).Split('.')[0] + "Result.xml");
+                    if (!SaveResult(result, name))
+                        continue;
                     DataSet dataSet = new DataSet();
                     dataSet.ReadXml(name, XmlReadMode.InferSchema);
                     File.Delete(name);
 
-                    XmlDocument document3 = new XmlDocument();
+                    XmlDocument document = new XmlDocument();
                     // No resolver, so external entities or DTDs in the response are not fetched
                     // while parsing.
-                    document3.XmlResolver = null;
-                    document3.LoadXml(result);
-                    XmlNodeList elementsByTagName = document3.GetElementsByTagName("QBXML");
+                    document.XmlResolver = null;
+                    document.LoadXml(result);
+                    XmlNodeList elementsByTagName = document.GetElementsByTagName("QBXML");
                     string linkID = "";
                     // Stays "-1" when no QBXML node is present, which routes to the else branch.
                     string code = "-1";
-                    foreach (XmlNode node2 in elementsByTagName)
+                    foreach (XmlNode node in elementsByTagName)
                     {
                         // Reads the status of the first response under the first message set; with
                         // several QBXML nodes only the last one's code and linkID survive the
                         // loop.
-                        code = node2.FirstChild.FirstChild.Attributes.GetNamedItem("statusCode").InnerText;
+                        code = node.FirstChild.FirstChild.Attributes.GetNamedItem("statusCode").InnerText;
                         if (code.Equals("0"))
                         {
                             // The first child element name of the response (for example an entity
                             // return element) becomes the prefix of the "_Id" relation column that
                             // ReadXml generated.
-                            linkID = node2.FirstChild.FirstChild.FirstChild.Name;
+                            linkID = node.FirstChild.FirstChild.FirstChild.Name;
                         }
                         
                     }
@@ -107,29 +107,29 @@ namespace DalteRio
                 }
             }
 
-            // Each non-comment line has the form "Entity[:Addr],Field1,Field2,..."; the first
-            // field is the main entity and the rest are the requested entities.
-            String[] csvFilePaths = File.ReadAllLines(DataExportConfig);
-            for (int i = 0; i < csvFilePaths.Length; i++) // if #, don't process since it's a comment
+            // Each non-comment line has the form "Entity[:FileName],Field1,Field2,..."; the
+            // first field is the main entity and the rest are the requested fields.
+            String[] configLines = File.ReadAllLines(DataExportConfig);
+            for (int i = 0; i < configLines.Length; i++) // if #, don't process since it's a comment
             {
                 // A blank line does not start with "#", so it is passed on with an empty main
                 // entity and an empty list.
-                if (!csvFilePaths[i].StartsWith("#")) {
-                    List<string> RequestedEntityList = csvFilePaths[i].Split(',').ToList();
+                if (!configLines[i].StartsWith("#")) {
+                    List<string> RequestedFields = configLines[i].Split(',').ToList();
 
-                    string MainEntity = csvFilePaths[i].Split(',')[0];
-                    string Addr = "";
+                    string MainEntity = configLines[i].Split(',')[0];
+                    string FileName = "";
 
-                    RequestedEntityList.RemoveAt(0);
+                    RequestedFields.RemoveAt(0);
                     
                     if (MainEntity.Contains(":"))
                     {
-                        // Only the text between the first and second colon is kept as Addr;
+                        // Only the text between the first and second colon is kept as FileName;
                         // anything after a second colon is dropped.
-                        Addr = MainEntity.Split(':')[1];
+                        FileName = MainEntity.Split(':')[1];
                         MainEntity = MainEntity.Split(':')[0];
                     }
-                    GetSpecificEntityList(MainEntity, Addr, RequestedEntityList);
+                    GetSpecificEntityList(MainEntity, FileName, RequestedFields);
                 }
             }
         }
@@ -164,22 +164,22 @@ namespace DalteRio
             foreach (DataRow row1 in t1.Rows)
             {
                 // iterate through rows in t2 so that we can compare via the specified relation
-                List<DataRow> marches = new List<DataRow>();
+                List<DataRow> matches = new List<DataRow>();
                 foreach (DataRow row2 in t2.Rows)
                 {
                     // find matching rows
                     if (row1[row1.Table.Columns[linkId].Ordinal].ToString().Equals(row2[row2.Table.Columns[linkId].Ordinal].ToString()))
                     {
-                        marches.Add(row2);
+                        matches.Add(row2);
                     }
                 }
 
                  
                 // Behaves as a left outer join: a parent with no matching children still yields
                 // one row with blank child columns.
-                if (marches.Count > 0)
+                if (matches.Count > 0)
                 {
-                    foreach (DataRow row2 in marches)
+                    foreach (DataRow row2 in matches)
                     {
                         // found a row
                         DataRow destRow = result.NewRow();
@@ -218,7 +218,7 @@ namespace DalteRio
         }
 
         // method to write a datatable into a CSV file (with format)
-        public static void ToCSV(System.Data.DataTable dtDataTable, string strFilePath)
+        public static void ToCSV(DataTable dtDataTable, string strFilePath)
         {
             // Overwrites any existing file; the using declaration closes it also when writing
             // throws.
