@@ -454,12 +454,12 @@ namespace DalteRio
         }
 
         /// <summary>
-        /// Type1 is the QBFC ret-list interface that the response detail is cast to, and Type2 is
+        /// TRetList is the QBFC ret-list interface that the response detail is cast to, and TRet is
         /// the element interface whose properties become the exported columns. The name picks the
         /// query in GetEntities, and filename is handed on to ProcessResults. An empty
         /// specificEntityHeaders list means all fields are exported.
         /// </summary>
-        private static void GetSpecificEntityList<Type1, Type2>(string name, string filename, List<string> specificEntityHeaders)
+        private static void GetSpecificEntityList<TRetList, TRet>(string name, string filename, List<string> specificEntityHeaders)
         {
             WriteTextToConsole("Starting connection for getting " + name);
             IMsgSetResponse res = null;
@@ -490,16 +490,15 @@ namespace DalteRio
                     if (res != null)
                     {
                         // Only the first response in the set is read. The cast throws
-                        // InvalidCastException if its Detail is not a Type1, so the Type1/Type2
+                        // InvalidCastException if its Detail is not a TRetList, so the TRetList/TRet
                         // pair chosen by the caller must match what GetEntities returns for this
                         // name.
-                        Type1 list = (Type1)res.ResponseList.GetAt(0).Detail;
-                        // Type2 is a QBFC interface, so these are the interface's own runtime
-                        // properties. The Select with an identity projection leaves the set
-                        // unchanged.
-                        PropertyInfo[] allProperties = typeof(Type2).GetRuntimeProperties().AsQueryable().Select(p => p).ToArray();
+                        TRetList list = (TRetList)res.ResponseList.GetAt(0).Detail;
+                        // TRet is a QBFC interface, so these are the interface's own runtime
+                        // properties.
+                        PropertyInfo[] allProperties = typeof(TRet).GetRuntimeProperties().ToArray();
                         PropertyInfo[] properties = null;
-                        // With no headers configured, every runtime property of Type2 is exported,
+                        // With no headers configured, every runtime property of TRet is exported,
                         // in the order reflection returns them.
                         if (specificEntityHeaders.Count == 0)
                         {
@@ -534,10 +533,10 @@ namespace DalteRio
                         }
                         // This is called with the same array, and before ProcessResults, so both
                         // calls see the same properties in the same order.
-                        CreateDelegates<Type2>(properties);
+                        CreateDelegates<TRet>(properties);
                         // The name is passed through unchanged, so ProcessResults receives the
                         // configured name, including alias names such as "products".
-                        ProcessResults<Type2>(name, filename, list, properties);
+                        ProcessResults<TRet>(name, filename, list, properties);
                     }
                 }
             }
