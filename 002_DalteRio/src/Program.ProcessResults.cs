@@ -15,7 +15,7 @@ namespace DalteRio
         /// Writes every record in retList as one CSV row, with header columns derived from
         /// runTimeProperties. Rows are built by parallel tasks in chunks of 200.
         /// </summary>
-        static void ProcessResults<Tproduct>(string entity, string filename, dynamic retList, dynamic runTimeProperties)
+        static void ProcessResults<T>(string entity, string filename, dynamic retList, dynamic runTimeProperties)
         {
             #region Watch/Time the data requests.
             Stopwatch sw = Stopwatch.StartNew();
@@ -29,12 +29,12 @@ namespace DalteRio
                 // An empty list produces no file and no console message, unlike a null list.
                 if (retList.Count > 0)
                 {
-                    #region Create Login Header to past at the top of the file.
-                    //create list for login details
-                    List<string> LoginInfo = new List<string>();
-                    //create login string variable for login details
-                    string LoginHeaderLine = "";
-                    #region add connection property details to login header
+                    #region Create the header to put at the top of the file.
+                    //create list for header columns
+                    List<string> HeaderInfo = new List<string>();
+                    //create string variable for the header line
+                    string HeaderLine = "";
+                    #region add property columns to the header
                     for (int i = 0; i < runTimeProperties.Length; i++)
                     {
                         //if property type is IAddress add the address information.
@@ -43,49 +43,49 @@ namespace DalteRio
                             // An IAddress property is expanded into nine quoted columns, each
                             // prefixed with the property name. The order of these columns must
                             // match the order in which the row builder writes the address values.
-                            LoginInfo.Add("\"" + runTimeProperties[i].Name + "_Addr1\"");
-                            LoginInfo.Add("\"" + runTimeProperties[i].Name + "_Addr2\"");
-                            LoginInfo.Add("\"" + runTimeProperties[i].Name + "_Addr3\"");
-                            LoginInfo.Add("\"" + runTimeProperties[i].Name + "_Addr4\"");
-                            LoginInfo.Add("\"" + runTimeProperties[i].Name + "_Addr5\"");
-                            LoginInfo.Add("\"" + runTimeProperties[i].Name + "_City\"");
-                            LoginInfo.Add("\"" + runTimeProperties[i].Name + "_Country\"");
-                            LoginInfo.Add("\"" + runTimeProperties[i].Name + "_State\"");
-                            LoginInfo.Add("\"" + runTimeProperties[i].Name + "_PostalCode\"");
+                            HeaderInfo.Add("\"" + runTimeProperties[i].Name + "_Addr1\"");
+                            HeaderInfo.Add("\"" + runTimeProperties[i].Name + "_Addr2\"");
+                            HeaderInfo.Add("\"" + runTimeProperties[i].Name + "_Addr3\"");
+                            HeaderInfo.Add("\"" + runTimeProperties[i].Name + "_Addr4\"");
+                            HeaderInfo.Add("\"" + runTimeProperties[i].Name + "_Addr5\"");
+                            HeaderInfo.Add("\"" + runTimeProperties[i].Name + "_City\"");
+                            HeaderInfo.Add("\"" + runTimeProperties[i].Name + "_Country\"");
+                            HeaderInfo.Add("\"" + runTimeProperties[i].Name + "_State\"");
+                            HeaderInfo.Add("\"" + runTimeProperties[i].Name + "_PostalCode\"");
                         }
                         //if property type is IAddressBlock add address block information.
                         else if (runTimeProperties[i].PropertyType.Name.Equals("IAddressBlock"))
                         {
                             // An IAddressBlock property yields only the five address lines, with
                             // no city, state, country or postal code.
-                            LoginInfo.Add("\"" + runTimeProperties[i].Name + "_Addr1\"");
-                            LoginInfo.Add("\"" + runTimeProperties[i].Name + "_Addr2\"");
-                            LoginInfo.Add("\"" + runTimeProperties[i].Name + "_Addr3\"");
-                            LoginInfo.Add("\"" + runTimeProperties[i].Name + "_Addr4\"");
-                            LoginInfo.Add("\"" + runTimeProperties[i].Name + "_Addr5\"");
+                            HeaderInfo.Add("\"" + runTimeProperties[i].Name + "_Addr1\"");
+                            HeaderInfo.Add("\"" + runTimeProperties[i].Name + "_Addr2\"");
+                            HeaderInfo.Add("\"" + runTimeProperties[i].Name + "_Addr3\"");
+                            HeaderInfo.Add("\"" + runTimeProperties[i].Name + "_Addr4\"");
+                            HeaderInfo.Add("\"" + runTimeProperties[i].Name + "_Addr5\"");
                         }
                         //if property type is IORInvoiceLineRetList add invoice line information.
                         else if (runTimeProperties[i].PropertyType.Name.Equals("IORInvoiceLineRetList"))
                         {
                             // A line-item list becomes three columns, each holding the values for
                             // all of its lines.
-                            LoginInfo.Add("\"" + runTimeProperties[i].Name + "_products\"");
-                            LoginInfo.Add("\"" + runTimeProperties[i].Name + "_quantities\"");
-                            LoginInfo.Add("\"" + runTimeProperties[i].Name + "_prices\"");
+                            HeaderInfo.Add("\"" + runTimeProperties[i].Name + "_products\"");
+                            HeaderInfo.Add("\"" + runTimeProperties[i].Name + "_quantities\"");
+                            HeaderInfo.Add("\"" + runTimeProperties[i].Name + "_prices\"");
                         }
                         //if property type is IQBBaseRef add IQBBaseRef information.
                         else if (runTimeProperties[i].PropertyType.Name.Equals("IQBBaseRef"))
                         {
                             // A reference property is split into its list ID and its full name.
-                            LoginInfo.Add("\"" + runTimeProperties[i].Name + "_listID\"");
-                            LoginInfo.Add("\"" + runTimeProperties[i].Name + "_FullName\"");
+                            HeaderInfo.Add("\"" + runTimeProperties[i].Name + "_listID\"");
+                            HeaderInfo.Add("\"" + runTimeProperties[i].Name + "_FullName\"");
                         }
                         else //else use the property name as it is
                         {
-                            LoginInfo.Add("\"" + runTimeProperties[i].Name + "\"");
+                            HeaderInfo.Add("\"" + runTimeProperties[i].Name + "\"");
                         }
                         //string joins header information with the delimiter for csv file.
-                        LoginHeaderLine = string.Join(Delimiter, LoginInfo);
+                        HeaderLine = string.Join(Delimiter, HeaderInfo);
                     }
                     #endregion
 
@@ -104,7 +104,7 @@ namespace DalteRio
                     using (TextWriter writer = new StreamWriter(fileDestination, false, Encoding.UTF8))
                     {
                         #region write and add header in the file
-                        writer.WriteLine(LoginHeaderLine);
+                        writer.WriteLine(HeaderLine);
                         #endregion
 
                         #region restart timer after writing header information.
@@ -117,31 +117,31 @@ namespace DalteRio
                         #endregion
 
                         #region identify how to dynamically chunk incoming data
-                        int tempChunkSize = 200;
+                        int chunkSize = 200;
                         int numOfIterations = 0;
                         // Integer division truncates before multiplying back. With 450 rows this
                         // gives 400 rows in full chunks, and the remaining 50 are handled after
                         // the loop.
-                        var fullChunkRows = retList.Count / tempChunkSize * tempChunkSize;
+                        var fullChunkRows = retList.Count / chunkSize * chunkSize;
                         #endregion
 
                         #region start parllel processing
                         // Lines is shared by every task in a chunk, and each task writes only to
                         // its own slot. Task.WaitAll must finish before the next chunk reuses the
                         // same slots.
-                        Lines = new string[tempChunkSize];
+                        Lines = new string[chunkSize];
                         int rowCounter = 0;
-                        Task[] tasks = new Task[tempChunkSize];
+                        Task[] tasks = new Task[chunkSize];
                         //process full chunks in parallel
                         while (rowCounter < fullChunkRows)
                         {
                             #region process chunk in parallel and add results to tasks list
-                            for (int i = 0; i < tempChunkSize; i++)
+                            for (int i = 0; i < chunkSize; i++)
                             {
                                 // The slot index (rowCounter + i) % 200 always equals i, because
                                 // rowCounter only advances in steps of 200. For example, row 437
                                 // is handled in the chunk starting at 400 and goes into slot 37.
-                                tasks[i] = CreateAndStartGetRowTask<Tproduct>(rowCounter + i, (rowCounter + i) % tempChunkSize, retList, runTimeProperties);
+                                tasks[i] = CreateAndStartGetRowTask<T>(rowCounter + i, (rowCounter + i) % chunkSize, retList, runTimeProperties);
                             }
                             #endregion
                             //wait for the tasks to be completed
@@ -152,23 +152,23 @@ namespace DalteRio
                             //increment number of iterations with chunks of 200 rows each
                             numOfIterations++;
                             //increment index variable so we know where we are
-                            rowCounter += tempChunkSize;
+                            rowCounter += chunkSize;
                         }
                         #region process remaining task below chunkSize
                         //assign temp chunks to the remaining amount of lines
-                        tempChunkSize = retList.Count - numOfIterations * tempChunkSize;
+                        chunkSize = retList.Count - numOfIterations * chunkSize;
                         //create new task based on less line count
-                        tasks = new Task[tempChunkSize];
+                        tasks = new Task[chunkSize];
                         //create lines to hold saved row values
-                        Lines = new string[tempChunkSize];
+                        Lines = new string[chunkSize];
                         int lineIndex = 0;
                         //process remaining task
-                        while (lineIndex < tempChunkSize)
+                        while (lineIndex < chunkSize)
                         {
                             // Leftover rows continue from rowCounter, which already equals
                             // fullChunkRows, and fill slots 0 to n-1 of the newly sized Lines
                             // array. With 450 rows, rows 400 to 449 go into slots 0 to 49.
-                            tasks[lineIndex] = CreateAndStartGetRowTask<Tproduct>(rowCounter, lineIndex, retList, runTimeProperties);
+                            tasks[lineIndex] = CreateAndStartGetRowTask<T>(rowCounter, lineIndex, retList, runTimeProperties);
                             rowCounter++;
                             lineIndex++;
                         }

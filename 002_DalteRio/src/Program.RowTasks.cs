@@ -22,23 +22,23 @@ namespace DalteRio
         /// </summary>
         public static Task CreateAndStartGetRowTask<T>(int index, int lineIndex, dynamic retList, dynamic runTimeProperties)
         {
-            var getrowTask = new Task(() =>
+            var getRowTask = new Task(() =>
             {
-                T customer = retList.GetAt(index);
+                T record = retList.GetAt(index);
                 var line = new List<string>();
                 for (int i = 0; i < runTimeProperties.Length; i++)
                 {
                     // Each value is wrapped in double quotes so a Delimiter inside a field does
                     // not split the column.
-                    line.Add('"' + GetValueForCSV(customer, runTimeProperties[i]) + '"');
+                    line.Add('"' + GetValueForCSV(record, runTimeProperties[i]) + '"');
                 }
                 // Each task writes only its own lineIndex slot, so rows keep their original order
                 // however the tasks finish. Lines must be allocated with enough slots before any
                 // task starts.
                 Lines[lineIndex] = string.Join(Delimiter, line);
             });
-            getrowTask.Start();
-            return getrowTask;
+            getRowTask.Start();
+            return getRowTask;
         }
         #endregion
     }
