@@ -108,29 +108,29 @@ public class QuickbookSession : IDisposable
                 return;
             }
 
-            XmlNodeList productsLst = rs.SelectNodes("//PriceLevelRet");
+            XmlNodeList priceLevelLst = rs.SelectNodes("//PriceLevelRet");
             // Keyed by item ListID, then by price level ListID, with the custom price text as
             // value. An item priced 12.50 in level A and 11.00 in level B gives {item: {A:
             // "12.50", B: "11.00"}}.
-            Dictionary<string, Dictionary<string, string>> customerIDAndprodPriceMap = new Dictionary<string, Dictionary<string, string>>();
+            Dictionary<string, Dictionary<string, string>> itemPriceMap = new Dictionary<string, Dictionary<string, string>>();
 
             Dictionary<string, string> priceLevelIdNamesMap = new Dictionary<string, string>();
 
             // Holds price level ListIDs, in response order. This order fixes the columns of both
             // the header and every row.
-            var productIds = new String[productsLst.Count];
+            var priceLevelIds = new String[priceLevelLst.Count];
 
-            for (int productIndex = 0; productIndex < productsLst.Count; productIndex++)
+            for (int priceLevelIndex = 0; priceLevelIndex < priceLevelLst.Count; priceLevelIndex++)
             {
-                XmlNode product = productsLst.Item(productIndex);
+                XmlNode priceLevel = priceLevelLst.Item(priceLevelIndex);
 
-                string priceLevelRetId = product.SelectSingleNode("./ListID").InnerText;
-                productIds[productIndex] = priceLevelRetId;
-                priceLevelIdNamesMap[priceLevelRetId] = product.SelectSingleNode("./Name").InnerText;
+                string priceLevelRetId = priceLevel.SelectSingleNode("./ListID").InnerText;
+                priceLevelIds[priceLevelIndex] = priceLevelRetId;
+                priceLevelIdNamesMap[priceLevelRetId] = priceLevel.SelectSingleNode("./Name").InnerText;
 
                 
 
-                XmlNodeList priceLevelPerItemRets = product.SelectNodes("./PriceLevelPerItemRet");
+                XmlNodeList priceLevelPerItemRets = priceLevel.SelectNodes("./PriceLevelPerItemRet");
                 for (int priceLevelPerItemRetIndex = 0; priceLevelPerItemRetIndex < priceLevelPerItemRets.Count; priceLevelPerItemRetIndex++)
                 {
                     XmlNode priceLevelPerItem = priceLevelPerItemRets.Item(priceLevelPerItemRetIndex);
@@ -138,41 +138,41 @@ public class QuickbookSession : IDisposable
                     var productId = priceLevelPerItem.SelectSingleNode("./ItemRef/ListID").InnerText;
                     var productPrice = priceLevelPerItem.SelectSingleNode("./CustomPrice").InnerText;
 
-                    if (!customerIDAndprodPriceMap.Keys.Contains(productId))
+                    if (!itemPriceMap.Keys.Contains(productId))
                     {
-                        customerIDAndprodPriceMap[productId] = new Dictionary<string, string>();
+                        itemPriceMap[productId] = new Dictionary<string, string>();
                     }
                     // If an item is listed twice under the same price level, the last price wins.
-                    customerIDAndprodPriceMap[productId][priceLevelRetId] = productPrice;
+                    itemPriceMap[productId][priceLevelRetId] = productPrice;
                 }
             }
 
-            Console.Write(customerIDAndprodPriceMap);
+            Console.Write(itemPriceMap);
 
             // append is false, so each run replaces the previous file. Encoding.UTF8 also writes a
             // byte order mark at the start.
             using (TextWriter tw = new StreamWriter(saveLocation, false, Encoding.UTF8))
             {
                 tw.Write("\"Code\"");
-                foreach (var productId in productIds)
+                foreach (var priceLevelId in priceLevelIds)
                 {
-                    tw.Write(",\"" + priceLevelIdNamesMap[productId].Replace("\"", "\"\"") + "\"");
+                    tw.Write(",\"" + priceLevelIdNamesMap[priceLevelId].Replace("\"", "\"\"") + "\"");
                 }
                 tw.WriteLine();
 
                 // One row per item ListID, with one cell per price level in header order, so every
                 // column stays aligned with its header.
-                foreach (var productId in customerIDAndprodPriceMap.Keys)
+                foreach (var productId in itemPriceMap.Keys)
                 {
                     tw.Write("\"" + productId + "\"");
-                    foreach (var priceLevelName in productIds)
+                    foreach (var priceLevelId in priceLevelIds)
                     {
                         try
                         {
                             // A missing item and price level pair throws KeyNotFoundException and
                             // is written as an empty cell, so every row has as many cells as the
                             // header.
-                            tw.Write(",\"" + customerIDAndprodPriceMap[productId][priceLevelName] + "\"");
+                            tw.Write(",\"" + itemPriceMap[productId][priceLevelId] + "\"");
                         }
                         catch (Exception e)
                         {
@@ -197,7 +197,6 @@ public class QuickbookSession : IDisposable
         // Runs on the session begun in the constructor. xml must be a complete qbXML request
         // message set.
         IMsgSetResponse responseMsgSet = SessionManager.DoRequests(requestMsgSet);
-        var xmlOut = responseMsgSet.ToXMLString();
         return responseMsgSet.ToXMLString();
     }
 
@@ -453,7 +452,7 @@ public class QuickbookSession : IDisposable
                 tw.Write("\"ID\"");
                 // The filter drops every "ID" entry, including the one added above, so ID appears
                 // exactly once, as the first column written just before.
-                foreach (var header_item in header.Select(item => item).Where(item => !item.Equals("ID")).ToList())
+                foreach (var header_item in header.Where(item => !item.Equals("ID")))
                 {
                     tw.Write(",\"" + header_item + "\"");
                 }
@@ -477,17 +476,17 @@ public class QuickbookSession : IDisposable
                             tw.Write(",\"" + invoicesHashMap[InvoiceID]["InvoiceRepID"].ToString() + "\"");
                             tw.Write(",\"" + invoicesHashMap[InvoiceID]["InvoiceRepName"].ToString().Replace("\"", "\"\"") + "\"");
                             tw.Write(",\"" + invoicesHashMap[InvoiceID]["InvoicePONumber"].ToString().Replace("\"", "\"\"") + "\"");
-                            tw.Write(",\"" + Item["Product"].ToString() + "\"");
-                            tw.Write(",\"" + Item["ProductName"].ToString().Replace("\"", "\"\"") + "\"");
-                            tw.Write(",\"" + Item["Quantity"].ToString() + "\"");
-                            tw.Write(",\"" + Item["Unit price"].ToString() + "\"");
-                            tw.Write(",\"" + Item["Value"].ToString() + "\"");
-                            tw.Write(",\"" + LinkedTxn_item["LinkedTxn_TxnID"].ToString() + "\"");
-                            tw.Write(",\"" + LinkedTxn_item["LinkedTxn_TxnType"].ToString() + "\"");
-                            tw.Write(",\"" + LinkedTxn_item["LinkedTxn_TxnDate"].ToString() + "\"");
-                            tw.Write(",\"" + LinkedTxn_item["LinkedTxn_RefNumber"].ToString().Replace("\"", "\"\"") + "\"");
-                            tw.Write(",\"" + LinkedTxn_item["LinkedTxn_LinkType"].ToString() + "\"");
-                            tw.Write(",\"" + LinkedTxn_item["LinkedTxn_Value"].ToString() + "\"");
+                            tw.Write(",\"" + Item["Product"] + "\"");
+                            tw.Write(",\"" + Item["ProductName"].Replace("\"", "\"\"") + "\"");
+                            tw.Write(",\"" + Item["Quantity"] + "\"");
+                            tw.Write(",\"" + Item["Unit price"] + "\"");
+                            tw.Write(",\"" + Item["Value"] + "\"");
+                            tw.Write(",\"" + LinkedTxn_item["LinkedTxn_TxnID"] + "\"");
+                            tw.Write(",\"" + LinkedTxn_item["LinkedTxn_TxnType"] + "\"");
+                            tw.Write(",\"" + LinkedTxn_item["LinkedTxn_TxnDate"] + "\"");
+                            tw.Write(",\"" + LinkedTxn_item["LinkedTxn_RefNumber"].Replace("\"", "\"\"") + "\"");
+                            tw.Write(",\"" + LinkedTxn_item["LinkedTxn_LinkType"] + "\"");
+                            tw.Write(",\"" + LinkedTxn_item["LinkedTxn_Value"] + "\"");
                             
                             tw.WriteLine();
                         }
@@ -519,7 +518,7 @@ public class QuickbookSession : IDisposable
             // much 1 of each type for each object type in QuickBooks).  If you want to append more
             // than 1 request, just call the appropriate AppendXXXXQuery method as many times as you
             // desire.
-            ICustomerQuery customerQuery = requestMsgSet.AppendCustomerQueryRq();
+            requestMsgSet.AppendCustomerQueryRq();
 
             // Print a human-readable version of
             // the request we just created.
@@ -535,7 +534,7 @@ public class QuickbookSession : IDisposable
             // much 1 of each type for each object type in QuickBooks).  If you want to append more
             // than 1 request, just call the appropriate AppendXXXXQuery method as many times as you
             // desire.
-            Object itemQuery = requestMsgSet.AppendItemQueryRq();
+            requestMsgSet.AppendItemQueryRq();
 
             // Print a human-readable version of
             // the request we just created.
@@ -546,7 +545,7 @@ public class QuickbookSession : IDisposable
         else if (name.Equals("productsPrices"))
         {
             /// https://developer.intuit.com/docs/0210_international/0070_our_apis/0001_data_service/quickbooks_foundation_classes_qbfc/0003_dev_guide/day_one_with_qbfc/c_handling_data_types
-            IPriceLevelQuery priceLevelQueryRq = requestMsgSet.AppendPriceLevelQueryRq();
+            requestMsgSet.AppendPriceLevelQueryRq();
 
             Console.WriteLine(requestMsgSet.ToXMLString());
 
@@ -585,17 +584,17 @@ public class QuickbookSession : IDisposable
         else
         {
             /// https://developer.intuit.com/docs/0210_international/0070_our_apis/0001_data_service/quickbooks_foundation_classes_qbfc/0003_dev_guide/c_using_request_msg_set
-            MethodInfo[] methods = typeof(IMsgSetRequest).GetMethods().ToList().ToArray();
+            MethodInfo[] methods = typeof(IMsgSetRequest).GetMethods();
 
             // Any other name is matched against the simple name of each method's return type. For
             // example, "IVendorQuery" selects the method that appends a vendor query. Only the
             // first match is used.
-            var queryRs = methods.Select(p => p).Where(p => p.ReturnType.Name.Equals(name)).FirstOrDefault();
+            var queryRs = methods.Where(p => p.ReturnType.Name.Equals(name)).FirstOrDefault();
 
             // With no match, queryRs is null and this throws NullReferenceException. A matched
             // method that takes parameters throws TargetParameterCountException, since none are
             // passed.
-            var json = queryRs.Invoke(requestMsgSet, new object[] { });
+            queryRs.Invoke(requestMsgSet, new object[] { });
 
             Console.WriteLine(requestMsgSet.ToXMLString());
 
