@@ -21,7 +21,7 @@ namespace DalteRio
             Stopwatch sw = Stopwatch.StartNew();
             #endregion
 
-            #region === Optimized file creation and added more info console logging. ===
+            #region Write the records to the file.
 
             //if Line Not Null, Count > 0, define column headers then set lines
             if (retList != null)
